@@ -23,7 +23,6 @@ namespace PunkbusterLegacy.Setup.Tests
         {
             using (var form = new SetupForm())
             {
-                var panel = new Panel();
                 var first = new TextBoxSetupStep("Title", "Description", "")
                 {
                     Buttons = SetupButtons.Left | SetupButtons.Right,
