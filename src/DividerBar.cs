@@ -45,8 +45,12 @@ namespace PunkbusterLegacy.Setup
 
                 // A white copy one pixel down and right, under the ForeColor text, gives an etched
                 // look.
-                e.Graphics.DrawString(Text, Font, new SolidBrush(Color.White), Padding.Left + 1, textVerticalStart + 1);
-                e.Graphics.DrawString(Text, Font, new SolidBrush(ForeColor), Padding.Left, textVerticalStart);
+                using (var highlightBrush = new SolidBrush(Color.White))
+                using (var shadowBrush = new SolidBrush(ForeColor))
+                {
+                    e.Graphics.DrawString(Text, Font, highlightBrush, Padding.Left + 1, textVerticalStart + 1);
+                    e.Graphics.DrawString(Text, Font, shadowBrush, Padding.Left, textVerticalStart);
+                }
             }
 
             // A white line one pixel below the ForeColor line, plus a white end tick, forms the
@@ -54,6 +58,9 @@ namespace PunkbusterLegacy.Setup
             e.Graphics.DrawLine(highlightPen, textStart, midpoint + 1, Width - 1, midpoint + 1);
             e.Graphics.DrawLine(highlightPen, Width - 1, midpoint + 1, Width - 1, midpoint);
             e.Graphics.DrawLine(shadowPen, textStart, midpoint, Width - 2, midpoint);
+
+            shadowPen.Dispose();
+            highlightPen.Dispose();
         }
     }
 }
