@@ -105,7 +105,7 @@ namespace PunkbusterLegacy.Setup
                 {
                     // Keeps the aspect ratio at the box's current height: a 200 by 100 image at
                     // height 61 gets width 122.
-                    logoPictureBox.Width = (int)(value.Width/((float)value.Height/(float)logoPictureBox.Height));
+                    logoPictureBox.Width = (int)(value.Width/((float)value.Height/logoPictureBox.Height));
                 }
 
                 logoPictureBox.Image = value;
